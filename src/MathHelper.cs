@@ -5,6 +5,7 @@ public class MathHelper
     public static Vector2 RotateVector2(Vector2 inputVector, float clockwiseAngle_Deg)
     {
         Vector2 outputVector = new Vector2();
+        clockwiseAngle_Deg *= Mathf.Deg2Rad;
 
         //rotate around 0 deg
         outputVector.x = inputVector.x * Mathf.Cos(clockwiseAngle_Deg) - inputVector.y * Mathf.Sin(clockwiseAngle_Deg);

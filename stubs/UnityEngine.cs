@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, holding only the members these helpers call.
+// A plain stand-in for the Unity engine.
 namespace UnityEngine
 {
     public class Object
@@ -7,9 +7,7 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj) { obj.destroyed = true; }
         public static implicit operator bool(Object obj) { return obj != null && !obj.destroyed; }
     }
-    public class GameObject : Object
-    {
-    }
+    public class GameObject : Object { }
     public class MonoBehaviour : Object
     {
         public GameObject gameObject { get; } = new GameObject();

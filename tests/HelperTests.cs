@@ -25,4 +25,12 @@ public class HelperTests
     {
         Assert.Equal(expected, MathHelper.Wrap180(angle));
     }
+
+    [Fact]
+    public void RotateVector2TurnsByDegrees()
+    {
+        Vector2 turned = MathHelper.RotateVector2(new Vector2 { x = 2 }, 90);
+        Assert.Equal(0, turned.x, 4);
+        Assert.Equal(2, turned.y, 4);
+    }
 }
