@@ -8,8 +8,8 @@ public class MathHelper
         clockwiseAngle_Deg *= Mathf.Deg2Rad;
 
         //rotate around 0 deg
-        outputVector.x = inputVector.x * Mathf.Cos(clockwiseAngle_Deg) - inputVector.y * Mathf.Sin(clockwiseAngle_Deg);
-        outputVector.y = inputVector.x * Mathf.Sin(clockwiseAngle_Deg) + inputVector.y * Mathf.Cos(clockwiseAngle_Deg);
+        outputVector.x = inputVector.x * Mathf.Cos(clockwiseAngle_Deg) + inputVector.y * Mathf.Sin(clockwiseAngle_Deg);
+        outputVector.y = -inputVector.x * Mathf.Sin(clockwiseAngle_Deg) + inputVector.y * Mathf.Cos(clockwiseAngle_Deg);
         return outputVector;
     }
 

@@ -31,6 +31,6 @@ public class HelperTests
     {
         Vector2 turned = MathHelper.RotateVector2(new Vector2 { x = 2 }, 90);
         Assert.Equal(0, turned.x, 4);
-        Assert.Equal(2, turned.y, 4);
+        Assert.Equal(-2, turned.y, 4);
     }
 }
