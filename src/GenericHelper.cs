@@ -14,11 +14,11 @@ public class GenericHelper
             // Walking backward keeps indices below i valid after each removal shrinks the list.
             for (int i = listToKill.Count - 1; i > -1; i--)
             {
-                T currentenemy = listToKill[i];
+                T behaviour = listToKill[i];
 
-                listToKill.Remove(currentenemy);
+                listToKill.Remove(behaviour);
 
-                UnityEngine.Object.DestroyImmediate(currentenemy.gameObject);
+                UnityEngine.Object.DestroyImmediate(behaviour.gameObject);
             }
 
             listToKill.Clear();
